@@ -53,7 +53,7 @@ namespace V1._1
         async void launchSetup()
         {
             var client = new WebClient();
-            var response = await client.DownloadStringTaskAsync("https://api.guildwars2.com/v1/world_names.json");
+            var response = await client.DownloadStringTaskAsync(Properties.Settings.Default.ApiUrl + "world_names.json");
 
             string worldNames = response;
 
@@ -99,7 +99,7 @@ namespace V1._1
                 lblMusicPath.Text = Properties.Settings.Default.AlertPath;
 
                 var client = new WebClient();
-                var response = await client.DownloadStringTaskAsync("https://api.guildwars2.com/v1/events.json?world_id=" + Properties.Settings.Default.WorldID);
+                var response = await client.DownloadStringTaskAsync(Properties.Settings.Default.ApiUrl + "events.json?world_id=" + Properties.Settings.Default.WorldID);
 
                 String reply = response;
 
