@@ -412,7 +412,7 @@ namespace V1._1
                 eventsDictionary["590364E0-0053-4933-945E-21D396B10B20"].Equals("Active"))
             {
                 chkTempleofLyssa.AccessibleDescription = "(1/1)";
-                chkTempleofLyssa.Text = chkTempleofLyssa.Tag + " : Inactive";
+                chkTempleofLyssa.Text = chkTempleofLyssa.Tag + " : Pre-Event Active";
             }
             else
             {
