@@ -58,15 +58,12 @@ namespace V1._1.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("GW2 Events Tracer [BETA] v0.9.2 - ")]
         public string Version {
             get {
                 return ((string)(this["Version"]));
-            }
-            set {
-                this["Version"] = value;
             }
         }
         
