@@ -898,7 +898,7 @@ namespace V1._1
         /// <summary>
         /// An empty path falls back to the system beep. Otherwise Load reads the whole file
         /// synchronously on the UI thread before Play starts. A missing or non-WAV file throws from
-        /// Load.
+        /// Load, and the system beep plays instead.
         /// </summary>
         void playAlert(string path)
         {
@@ -910,8 +910,15 @@ namespace V1._1
             {
                 SoundPlayer alert = new SoundPlayer();
                 alert.SoundLocation = path;
-                alert.Load();
-                alert.Play();
+                try
+                {
+                    alert.Load();
+                    alert.Play();
+                }
+                catch (Exception)
+                {
+                    System.Media.SystemSounds.Beep.Play();
+                }
             }
         }
 
@@ -926,12 +933,15 @@ namespace V1._1
         }
 
         /// <summary>
-        /// Copies the boss's last stored pre-event stage text to the clipboard.
+        /// Copies the boss's last stored pre-event stage text to the clipboard, if it has one.
         /// </summary>
         private void chkChampion_MouseClick(object sender, MouseEventArgs e)
         {
             CheckBox chk = (CheckBox)sender;
-            Clipboard.SetText(chk.AccessibleDescription);
+            if (!String.IsNullOrEmpty(chk.AccessibleDescription))
+            {
+                Clipboard.SetText(chk.AccessibleDescription);
+            }
         }
 
     }

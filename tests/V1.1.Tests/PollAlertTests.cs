@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using NotificationWindow;
@@ -48,6 +49,20 @@ namespace V1._1.Tests
             Assert.Equal(batch, popup.ContentText);
             Assert.Equal(new Size(300, 47), popup.Size);
             Assert.Matches("^[^\n]+:\n" + batch.Replace("(", "\\(").Replace(")", "\\)") + "[^\n]+:\nMega Destroyer is now Active.\n$", frmMain.log);
+        }
+
+        [Fact]
+        public void AMissingAlertSoundStillPopsUpAndLogs()
+        {
+            Settings.Default.PlayAlert = true;
+            Settings.Default.AlertPath = Path.Combine(Path.GetTempPath(), "missing-alert.wav");
+            StartAndPoll();
+            Tick();
+
+            SetState("C876757A-EF3E-4FBE-A484-07FF790D9B05", "Active");
+            Tick();
+            Assert.Equal("Mega Destroyer is now Active.\n", Field<PopupNotifier>(form, "popupNotifier").ContentText);
+            Assert.EndsWith(":\nMega Destroyer is now Active.\n", frmMain.log);
         }
 
         [Fact]
