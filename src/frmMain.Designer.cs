@@ -21,8 +21,8 @@ namespace V1._1
             this.taskbarMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.trackerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewLogToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.enableNotificationsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.disableNotificationsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.timerUpdateEvents = new System.Windows.Forms.Timer(this.components);
             this.chkTempleofMelandru = new System.Windows.Forms.CheckBox();
@@ -75,8 +75,8 @@ namespace V1._1
             this.taskbarMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.trackerToolStripMenuItem,
             this.viewLogToolStripMenuItem,
+            this.enableNotificationsToolStripMenuItem,
             this.disableNotificationsToolStripMenuItem,
-            this.toolStripMenuItem1,
             this.exitToolStripMenuItem});
             this.taskbarMenuStrip.Name = "taskbarMenuStrip";
             this.taskbarMenuStrip.Size = new System.Drawing.Size(201, 114);
@@ -95,19 +95,19 @@ namespace V1._1
             this.viewLogToolStripMenuItem.Text = "View Log";
             this.viewLogToolStripMenuItem.Click += new System.EventHandler(this.btnLog_Click);
             // 
+            // enableNotificationsToolStripMenuItem
+            // 
+            this.enableNotificationsToolStripMenuItem.Name = "enableNotificationsToolStripMenuItem";
+            this.enableNotificationsToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
+            this.enableNotificationsToolStripMenuItem.Text = "Enable All Notifications";
+            this.enableNotificationsToolStripMenuItem.Click += new System.EventHandler(this.enableNotificationsToolStripMenuItem_Click);
+            // 
             // disableNotificationsToolStripMenuItem
             // 
             this.disableNotificationsToolStripMenuItem.Name = "disableNotificationsToolStripMenuItem";
             this.disableNotificationsToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
-            this.disableNotificationsToolStripMenuItem.Text = "Enable All Notifications";
-            this.disableNotificationsToolStripMenuItem.Click += new System.EventHandler(this.enableNotificationsToolStripMenuItem_Click);
-            // 
-            // toolStripMenuItem1
-            // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(200, 22);
-            this.toolStripMenuItem1.Text = "Disable All Notifications";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.disableNotificationsToolStripMenuItem_Click);
+            this.disableNotificationsToolStripMenuItem.Text = "Disable All Notifications";
+            this.disableNotificationsToolStripMenuItem.Click += new System.EventHandler(this.disableNotificationsToolStripMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
@@ -654,9 +654,9 @@ namespace V1._1
         private System.Windows.Forms.ToolStripMenuItem trackerToolStripMenuItem;
         private System.Windows.Forms.Button button2;
         private NotificationWindow.PopupNotifier popupNotifier;
-        private System.Windows.Forms.ToolStripMenuItem disableNotificationsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem enableNotificationsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem viewLogToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem disableNotificationsToolStripMenuItem;
         private System.Windows.Forms.Button btnLog;
         private System.Windows.Forms.Label lblMusicPath;
         private System.Windows.Forms.CheckBox chkKarkaQueen;

@@ -862,10 +862,6 @@ namespace V1._1
             popupQueue.Clear();
         }
 
-        /// <summary>
-        /// The designer wires this handler to the menu item labelled "Disable All Notifications",
-        /// whatever the field name suggests.
-        /// </summary>
         private void disableNotificationsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Properties.Settings.Default.ShowNotification = false;
@@ -876,9 +872,6 @@ namespace V1._1
             Properties.Settings.Default.Save();
         }
 
-        /// <summary>
-        /// The designer wires this handler to the menu item labelled "Enable All Notifications".
-        /// </summary>
         private void enableNotificationsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Properties.Settings.Default.ShowNotification = true;
