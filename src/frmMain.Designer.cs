@@ -53,8 +53,8 @@ namespace V1._1
             this.btnSetup = new System.Windows.Forms.Button();
             this.lblOldDate = new System.Windows.Forms.Label();
             this.lblNewDate = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnTestActive = new System.Windows.Forms.Button();
+            this.btnTestPreparation = new System.Windows.Forms.Button();
             this.popupNotifier = new NotificationWindow.PopupNotifier();
             this.btnLog = new System.Windows.Forms.Button();
             this.lblMusicPath = new System.Windows.Forms.Label();
@@ -488,25 +488,25 @@ namespace V1._1
             this.lblNewDate.TabIndex = 101;
             this.lblNewDate.Text = "label2";
             // 
-            // button1
+            // btnTestActive
             // 
-            this.button1.Location = new System.Drawing.Point(12, 214);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 102;
-            this.button1.Text = "Tester 1";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnTestActive.Location = new System.Drawing.Point(12, 214);
+            this.btnTestActive.Name = "btnTestActive";
+            this.btnTestActive.Size = new System.Drawing.Size(75, 23);
+            this.btnTestActive.TabIndex = 102;
+            this.btnTestActive.Text = "Tester 1";
+            this.btnTestActive.UseVisualStyleBackColor = true;
+            this.btnTestActive.Click += new System.EventHandler(this.btnTestActive_Click);
             // 
-            // button2
+            // btnTestPreparation
             // 
-            this.button2.Location = new System.Drawing.Point(93, 214);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(75, 23);
-            this.button2.TabIndex = 103;
-            this.button2.Text = "Tester 2";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnTestPreparation.Location = new System.Drawing.Point(93, 214);
+            this.btnTestPreparation.Name = "btnTestPreparation";
+            this.btnTestPreparation.Size = new System.Drawing.Size(75, 23);
+            this.btnTestPreparation.TabIndex = 103;
+            this.btnTestPreparation.Text = "Tester 2";
+            this.btnTestPreparation.UseVisualStyleBackColor = true;
+            this.btnTestPreparation.Click += new System.EventHandler(this.btnTestPreparation_Click);
             // 
             // popupNotifier
             // 
@@ -573,8 +573,8 @@ namespace V1._1
             this.Controls.Add(this.chkKarkaQueen);
             this.Controls.Add(this.lblMusicPath);
             this.Controls.Add(this.btnLog);
-            this.Controls.Add(this.button2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnTestPreparation);
+            this.Controls.Add(this.btnTestActive);
             this.Controls.Add(this.lblNewDate);
             this.Controls.Add(this.lblOldDate);
             this.Controls.Add(this.btnSetup);
@@ -650,9 +650,9 @@ namespace V1._1
         private System.Windows.Forms.Label lblOldDate;
         private System.Windows.Forms.Label lblNewDate;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnTestActive;
         private System.Windows.Forms.ToolStripMenuItem trackerToolStripMenuItem;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnTestPreparation;
         private NotificationWindow.PopupNotifier popupNotifier;
         private System.Windows.Forms.ToolStripMenuItem enableNotificationsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem viewLogToolStripMenuItem;

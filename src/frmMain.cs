@@ -915,12 +915,12 @@ namespace V1._1
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnTestActive_Click(object sender, EventArgs e)
         {
             chkKarkaQueen.Text = chkKarkaQueen.Tag + " : Active";
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnTestPreparation_Click(object sender, EventArgs e)
         {
             chkKarkaQueen.Text = chkKarkaQueen.Tag + " : Preparation";
         }

@@ -71,8 +71,8 @@ namespace V1._1.Tests
             StartAndPoll();
             Tick();
 
-            Field<Button>(form, "button1").PerformClick();
-            Field<Button>(form, "button2").PerformClick();
+            Field<Button>(form, "btnTestActive").PerformClick();
+            Field<Button>(form, "btnTestPreparation").PerformClick();
             Tick();
             Assert.Equal("Karka Queen is now Active.\nKarka Queen is about to start. \n", Field<PopupNotifier>(form, "popupNotifier").ContentText);
         }
