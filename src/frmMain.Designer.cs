@@ -611,7 +611,7 @@ namespace V1._1
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "GW2 Events Tracer [BETA] v0.9.2";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmMain_FormClosed);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmMain_Load);
             this.taskbarMenuStrip.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();

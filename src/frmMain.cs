@@ -28,7 +28,7 @@ namespace V1._1
         /// polling. The designer enables the timer regardless, so ticks still poll with the stored
         /// WorldID.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
             if (!Properties.Settings.Default.WorldSetState)
             {
@@ -540,7 +540,7 @@ namespace V1._1
         {
             CheckBox cb = (CheckBox)sender;
 
-            // x counts timer ticks and is still 0 while the fetch started from Form1_Load runs. If
+            // x counts timer ticks and is still 0 while the fetch started from frmMain_Load runs. If
             // that fetch finishes before the first tick, the labels it fills on startup raise no
             // popups. After the first tick, x is already 1 by the time a fetch's continuation sets
             // the texts, because the tick increments x as soon as updateEvents reaches its await.
