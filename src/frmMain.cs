@@ -19,7 +19,7 @@ namespace V1._1
 
         }
         public static string log;
-        public static int x = 0;
+        public static int updateCount = 0;
         List<string> popupQueue = new List<string>();
 
 
@@ -524,9 +524,9 @@ namespace V1._1
         /// </summary>
         private void timerUpdateEvents_Tick(object sender, EventArgs e)
         {
-            lblUpdate.Text = "Update: " + x.ToString();
+            lblUpdate.Text = "Update: " + updateCount.ToString();
             updateEvents();
-            x++;
+            updateCount++;
         }
 
         /// <summary>
@@ -540,11 +540,12 @@ namespace V1._1
         {
             CheckBox cb = (CheckBox)sender;
 
-            // x counts timer ticks and is still 0 while the fetch started from frmMain_Load runs. If
-            // that fetch finishes before the first tick, the labels it fills on startup raise no
-            // popups. After the first tick, x is already 1 by the time a fetch's continuation sets
-            // the texts, because the tick increments x as soon as updateEvents reaches its await.
-            if (x > 0)
+            // updateCount counts timer ticks and is still 0 while the fetch started from
+            // frmMain_Load runs. If that fetch finishes before the first tick, the labels it fills
+            // on startup raise no popups. After the first tick, updateCount is already 1 by the time
+            // a fetch's continuation sets the texts, because the tick increments it as soon as
+            // updateEvents reaches its await.
+            if (updateCount > 0)
             {
                 // A boss ticked off as done alerts only while TrackCompletedEvents is on. An
                 // unticked boss alerts whatever that setting is.

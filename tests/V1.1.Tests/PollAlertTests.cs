@@ -166,7 +166,7 @@ namespace V1._1.Tests
         [Fact]
         public void ATickedBossAlertsOnlyWithTrackCompletedEvents()
         {
-            frmMain.x = 1;
+            frmMain.updateCount = 1;
             Box("TequatltheSunless").Checked = true;
             Call("updateWorldEvents", events);
             Assert.Empty(Queued());
@@ -181,7 +181,7 @@ namespace V1._1.Tests
         public void AlertsAreLoggedWithPopupsOff()
         {
             Settings.Default.ShowNotification = false;
-            frmMain.x = 1;
+            frmMain.updateCount = 1;
             Call("updateWorldEvents", events);
             Call("showPopups");
 

@@ -37,7 +37,7 @@ namespace V1._1.Tests
             Settings.Default.WorldName = "Anvil Rock";
             Settings.Default.CurrentDate = DateTime.UtcNow;
             File.WriteAllText(data, shipped);
-            frmMain.x = 0;
+            frmMain.updateCount = 0;
             frmMain.log = null;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Open();
