@@ -51,8 +51,8 @@ namespace V1._1
             this.btnHide = new System.Windows.Forms.Button();
             this.lblCurrentWorld = new System.Windows.Forms.Label();
             this.btnSetup = new System.Windows.Forms.Button();
-            this.lblOldDate = new System.Windows.Forms.Label();
-            this.lblNewDate = new System.Windows.Forms.Label();
+            this.lblCurrentDate = new System.Windows.Forms.Label();
+            this.lblResetDate = new System.Windows.Forms.Label();
             this.btnTestActive = new System.Windows.Forms.Button();
             this.btnTestPreparation = new System.Windows.Forms.Button();
             this.popupNotifier = new NotificationWindow.PopupNotifier();
@@ -470,23 +470,23 @@ namespace V1._1
             this.btnSetup.UseVisualStyleBackColor = true;
             this.btnSetup.Click += new System.EventHandler(this.btnSetup_Click);
             // 
-            // lblOldDate
+            // lblCurrentDate
             // 
-            this.lblOldDate.AutoSize = true;
-            this.lblOldDate.Location = new System.Drawing.Point(12, 253);
-            this.lblOldDate.Name = "lblOldDate";
-            this.lblOldDate.Size = new System.Drawing.Size(35, 13);
-            this.lblOldDate.TabIndex = 100;
-            this.lblOldDate.Text = "label1";
+            this.lblCurrentDate.AutoSize = true;
+            this.lblCurrentDate.Location = new System.Drawing.Point(12, 253);
+            this.lblCurrentDate.Name = "lblCurrentDate";
+            this.lblCurrentDate.Size = new System.Drawing.Size(35, 13);
+            this.lblCurrentDate.TabIndex = 100;
+            this.lblCurrentDate.Text = "label1";
             // 
-            // lblNewDate
+            // lblResetDate
             // 
-            this.lblNewDate.AutoSize = true;
-            this.lblNewDate.Location = new System.Drawing.Point(12, 269);
-            this.lblNewDate.Name = "lblNewDate";
-            this.lblNewDate.Size = new System.Drawing.Size(35, 13);
-            this.lblNewDate.TabIndex = 101;
-            this.lblNewDate.Text = "label2";
+            this.lblResetDate.AutoSize = true;
+            this.lblResetDate.Location = new System.Drawing.Point(12, 269);
+            this.lblResetDate.Name = "lblResetDate";
+            this.lblResetDate.Size = new System.Drawing.Size(35, 13);
+            this.lblResetDate.TabIndex = 101;
+            this.lblResetDate.Text = "label2";
             // 
             // btnTestActive
             // 
@@ -575,8 +575,8 @@ namespace V1._1
             this.Controls.Add(this.btnLog);
             this.Controls.Add(this.btnTestPreparation);
             this.Controls.Add(this.btnTestActive);
-            this.Controls.Add(this.lblNewDate);
-            this.Controls.Add(this.lblOldDate);
+            this.Controls.Add(this.lblResetDate);
+            this.Controls.Add(this.lblCurrentDate);
             this.Controls.Add(this.btnSetup);
             this.Controls.Add(this.lblCurrentWorld);
             this.Controls.Add(this.btnHide);
@@ -647,8 +647,8 @@ namespace V1._1
         private System.Windows.Forms.Button btnHide;
         private System.Windows.Forms.Label lblCurrentWorld;
         private System.Windows.Forms.Button btnSetup;
-        private System.Windows.Forms.Label lblOldDate;
-        private System.Windows.Forms.Label lblNewDate;
+        private System.Windows.Forms.Label lblCurrentDate;
+        private System.Windows.Forms.Label lblResetDate;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.Button btnTestActive;
         private System.Windows.Forms.ToolStripMenuItem trackerToolStripMenuItem;

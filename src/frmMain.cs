@@ -752,12 +752,12 @@ namespace V1._1
         private bool checkDate()
         {
             DateTime currentDate = DateTime.UtcNow;
-            DateTime timer = Properties.Settings.Default.CurrentDate.Date.AddDays(1);
+            DateTime resetDate = Properties.Settings.Default.CurrentDate.Date.AddDays(1);
 
-            lblOldDate.Text = "Current: " + currentDate.ToString();
-            lblNewDate.Text = "Reset: " + timer.ToString();
+            lblCurrentDate.Text = "Current: " + currentDate.ToString();
+            lblResetDate.Text = "Reset: " + resetDate.ToString();
 
-            if (currentDate > timer)
+            if (currentDate > resetDate)
             {
                 return true;
             }

@@ -22,7 +22,7 @@ namespace V1._1.Tests
             Assert.Equal("Dredge Commissar : Fail", Box("DredgeCommissar").Text);
             Assert.Equal("Karka Queen : Preparation", Box("KarkaQueen").Text);
             Assert.DoesNotContain(form.Controls.OfType<CheckBox>(), box => box.Text.EndsWith("N/A"));
-            Assert.Equal("Reset: " + DateTime.UtcNow.Date.AddDays(1), Field<Label>(form, "lblNewDate").Text);
+            Assert.Equal("Reset: " + DateTime.UtcNow.Date.AddDays(1), Field<Label>(form, "lblResetDate").Text);
 
             Tick();
             Tick();
