@@ -53,9 +53,7 @@ namespace V1._1
         async void launchSetup()
         {
             var client = new WebClient();
-            var response = await client.DownloadStringTaskAsync(Properties.Settings.Default.ApiUrl + "world_names.json");
-
-            string worldNames = response;
+            string worldNames = await client.DownloadStringTaskAsync(Properties.Settings.Default.ApiUrl + "world_names.json");
 
             frmSetup setup = new frmSetup(worldNames);
             setup.TopMost = true;
@@ -99,9 +97,7 @@ namespace V1._1
                 lblMusicPath.Text = Properties.Settings.Default.AlertPath;
 
                 var client = new WebClient();
-                var response = await client.DownloadStringTaskAsync(Properties.Settings.Default.ApiUrl + "events.json?world_id=" + Properties.Settings.Default.WorldID);
-
-                String reply = response;
+                String reply = await client.DownloadStringTaskAsync(Properties.Settings.Default.ApiUrl + "events.json?world_id=" + Properties.Settings.Default.WorldID);
 
                 var jsonObjectEvents = JsonConvert.DeserializeObject<classEvents>(reply);
 
@@ -827,8 +823,7 @@ namespace V1._1
                 {
                     // The height grows 16 px per queued alert plus 15 px for the title. For
                     // example, 3 alerts give 3 * 16 + 15 = 63 px, with a fixed width of 300.
-                    Size popSize = new Size(300, popupQueue.Count * 16 + 15);
-                    popupNotifier.Size = popSize;
+                    popupNotifier.Size = new Size(300, popupQueue.Count * 16 + 15);
                     popupNotifier.Popup();
                     if (Properties.Settings.Default.PlayAlert)
                     {
